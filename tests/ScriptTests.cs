@@ -17,6 +17,9 @@ namespace com.ixvoto.tests
 			Assert.Equal("Demo Completed", SceneManager.activeScene);
 			QuestManager.NavigateToArmoury();
 			Assert.Equal("Armoury Scene", SceneManager.activeScene);
+			for (int i = 0; i < 3; i++)
+				QuestManager.NavigateToNextQuest();
+			Assert.Equal("Test Quest", SceneManager.activeScene);
 		}
 
 		[Fact]

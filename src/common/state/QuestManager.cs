@@ -36,8 +36,8 @@ namespace com.ixvoto.common.state
 		
 		public static void NavigateToNextQuest()
 		{
-			// No bound check; advancing past the last quest makes the list lookup throw.
-			ActiveQuestIndex++;
+			if (ActiveQuestIndex < questList.Count - 1)
+				ActiveQuestIndex++;
 			NavigateToActiveQuest();
 		}
 
